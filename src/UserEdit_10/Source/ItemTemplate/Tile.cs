@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ItemTemplate
+{
+	public class Tile : UserControl
+	{
+	}
+}
