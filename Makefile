@@ -1,6 +1,6 @@
 MCS = mcs -r:System.Windows.Forms -r:System.Drawing
 
-bin/ItemTemplate.dll: src/UserEdit_10/Source/ItemTemplate/*.cs stubs/*.cs
+bin/ItemTemplate.dll: src/ItemTemplate/*.cs stubs/*.cs
 	mkdir -p bin
 	$(MCS) -t:library -out:$@ $^
 
